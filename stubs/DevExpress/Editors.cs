@@ -47,11 +47,10 @@ namespace DevExpress.XtraEditors
                 box.FormBorderStyle = FormBorderStyle.FixedDialog;
                 box.StartPosition = FormStartPosition.CenterScreen;
                 box.MinimizeBox = box.MaximizeBox = false;
-                box.AutoSize = true;
-                box.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                box.Padding = new Padding(12);
-                Label label = new Label { Name = "message", Text = text, AutoSize = true, MaximumSize = new System.Drawing.Size(480, 0), Dock = DockStyle.Top };
-                Button ok = new Button { Name = "ok", Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                System.Drawing.Size size = TextRenderer.MeasureText(text, box.Font, new System.Drawing.Size(480, 0), TextFormatFlags.WordBreak);
+                Label label = new Label { Name = "message", Text = text, Size = size, Location = new System.Drawing.Point(12, 12) };
+                Button ok = new Button { Name = "ok", Text = "OK", DialogResult = DialogResult.OK, Location = new System.Drawing.Point(12, size.Height + 24) };
+                box.ClientSize = new System.Drawing.Size(System.Math.Max(size.Width, ok.Width) + 24, ok.Bottom + 12);
                 box.Controls.Add(label);
                 box.Controls.Add(ok);
                 box.AcceptButton = ok;
