@@ -229,8 +229,10 @@ namespace SowProGrade
                 }
             }
             catch(Exception ex) {
-                // The exception is caught here, so _dt may still hold the previous search's table
-                // or a partly filled one.
+                // The exception is caught here; the table and list are cleared so the grid shows no
+                // previous or partly filled result.
+                _dt = null;
+                _list = new List<V_SowProductGrade>();
                 DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
         }
